@@ -1,0 +1,10 @@
+using Pet.Core.Base;
+
+namespace Module00032.Classes
+{
+    //---------------------------------------------------------------------------
+    public class Loc : Localization
+    {
+
+    }
+}
