@@ -7,7 +7,6 @@ using System.Reflection.Emit;
 using Pet.Core;
 using Pet.Types;
 using Pet.Infrastructure;
-using Pet.Infrastructure.Logger;
 using Pet.Core.Base;
 
 namespace Module00032.Classes

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Module00032.ExControls;
 using Pet.Core.Controls;
-using Pet.Core.Processing;
 
 namespace Module00032.Controls
 {
