@@ -73,5 +73,38 @@ namespace Module00032.Tests
             Assert.Equal("Ниже среднего", p.EfficiencyLevel);
             Assert.Equal("Объём кратковременной памяти на числа ниже среднего", p.MemoryCharacteristic);
         }
+
+        [Fact]
+        public void FemaleTesteeIsPlacedByTheFemaleNorms()
+        {
+            var raw = new Res();
+            AddSeries(raw, 12, 5, 2, 30.5);
+            AddSeries(raw, 41, 4, 1, 40);
+            AddSeries(raw, 71, 1, 0, 50.5);
+
+            var p = Process(raw, Sex.Female, 34);
+
+            // 27 % is below the first border (29) of the female row of the age 34.
+            Assert.Equal(27, p.MemorizedNumberPercent);
+            Assert.Equal("Низкий", p.EfficiencyLevel);
+            Assert.Equal("Кратковременная память на числа развита слабо", p.MemoryCharacteristic);
+        }
+
+        [Fact]
+        public void SeriesWithoutPicksGiveZeroCoefficientsAndPercents()
+        {
+            var raw = new Res();
+            AddSeries(raw, 12, 0, 0, 15);
+
+            var p = Process(raw, Sex.Male, 30);
+
+            Assert.Equal(new[] { 0 }, p.SelectedNumberCount);
+            Assert.Equal(new[] { 0.0 }, p.EfficiencyCoefficient);
+            Assert.Equal(0, p.EfficiencyCoefficientOverall);
+            Assert.Equal(0, p.CorrectNumberPercent);
+            Assert.Equal(0, p.IncorrectNumberPercent);
+            Assert.Equal(0, p.MemorizedNumberPercent);
+            Assert.Equal("Низкий", p.EfficiencyLevel);
+        }
     }
 }

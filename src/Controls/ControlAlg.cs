@@ -426,7 +426,7 @@ namespace Module00032.Controls
             Control lblUpper = null;
             foreach (Control lbl in ChoosingPanel.tableLayoutPanelNumbers.Controls)
                 if (num == (int)lbl.Tag)
-                    lbl.ForeColor = NumberColor;
+                    lbl.ForeColor = RowColor;
             foreach (Control lbl in tlpUpperNumber.Controls)
                 if (num == (int)lbl.Tag)
                 {
@@ -474,9 +474,8 @@ namespace Module00032.Controls
             foreach (Control panel in tlpUpperNumber.Controls)
                 if ((int)panel.Tag == number)
                     IsNew = true;
-            if (!IsNew)
+            if (!IsNew && AddToUpperPanel(number))
             {
-                AddToUpperPanel(number);
                 foreach (Control panel in ChoosingPanel.tableLayoutPanelNumbers.Controls)
                     if ((int)panel.Tag == number)
                     {
