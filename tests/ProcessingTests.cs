@@ -42,15 +42,20 @@ namespace Module00032.Tests
             raw.Time.Add(time);
         }
 
-        [Fact]
-        public void ThreeSeriesOfAMaleTesteeArePlacedByTheMaleNormsOfHisAge()
+        // 7, 5 and 1 picks, of them 5, 4 and 1 right, of 12 shown each: 10 of 36 remembered.
+        internal static Res ThreeSeries()
         {
             var raw = new Res();
             AddSeries(raw, 12, 5, 2, 30.5);
             AddSeries(raw, 41, 4, 1, 40);
             AddSeries(raw, 71, 1, 0, 50.5);
+            return raw;
+        }
 
-            var p = Process(raw, Sex.Male, 34);
+        [Fact]
+        public void ThreeSeriesOfAMaleTesteeArePlacedByTheMaleNormsOfHisAge()
+        {
+            var p = Process(ThreeSeries(), Sex.Male, 34);
 
             Assert.Equal(3, p.SeriesCount);
             Assert.Equal(12, p.NumberCount);
@@ -77,12 +82,7 @@ namespace Module00032.Tests
         [Fact]
         public void FemaleTesteeIsPlacedByTheFemaleNorms()
         {
-            var raw = new Res();
-            AddSeries(raw, 12, 5, 2, 30.5);
-            AddSeries(raw, 41, 4, 1, 40);
-            AddSeries(raw, 71, 1, 0, 50.5);
-
-            var p = Process(raw, Sex.Female, 34);
+            var p = Process(ThreeSeries(), Sex.Female, 34);
 
             // 27 % is below the first border (29) of the female row of the age 34.
             Assert.Equal(27, p.MemorizedNumberPercent);

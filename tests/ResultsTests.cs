@@ -18,11 +18,7 @@ namespace Module00032.Tests
         public void TablesShowTheProcessedFiguresInTheirCells()
         {
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
-            var raw = new Res();
-            ProcessingTests.AddSeries(raw, 12, 5, 2, 30.5);
-            ProcessingTests.AddSeries(raw, 41, 4, 1, 40);
-            ProcessingTests.AddSeries(raw, 71, 1, 0, 50.5);
-            var processing = ProcessingTests.Process(raw, Sex.Male, 34);
+            var processing = ProcessingTests.Process(ProcessingTests.ThreeSeries(), Sex.Male, 34);
             var results = new ControlRes { Dock = DockStyle.Fill, Processing = processing, Localization = processing.Localization };
             var form = new Form { Width = 1000, Height = 700 };
             form.Controls.Add(results);
