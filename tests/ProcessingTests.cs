@@ -1,6 +1,6 @@
-using System;
 using System.Collections.Generic;
 
+using Host;
 using Module00032.Classes;
 using Pet.Core.Base;
 using Pet.Infrastructure;
@@ -11,22 +11,13 @@ namespace Module00032.Tests
 {
     public class ProcessingTests
     {
-        // Joins Processing as the host does: stored settings, default norms, testee, strings.
+        // Processes through the host's join: default settings and norms, the testee, the strings.
         internal static Processing Process(Res raw, Sex sex, int age)
         {
-            var folder = new Folder(AppDomain.CurrentDomain.BaseDirectory, "Test32.Localization.txt");
-            var loc = Localization.Load<Loc>(folder.Localization);
+            var loc = Localization.Load<Loc>(Program.Folder.Localization);
             var algPref = new AlgPref { Localization = loc };
             algPref.Default();
-            var resPref = new ResPref { Localization = loc };
-            resPref.Default();
-            var processing = new Processing
-            {
-                Raw = raw, AlgPreferences = algPref, ResPreferences = resPref,
-                User = new User { Sex = sex, Age = age }, Localization = loc
-            };
-            processing.Process();
-            return processing;
+            return Program.Process(raw, algPref, new User { Sex = sex, Age = age }, loc);
         }
 
         internal static void AddSeries(Res raw, int firstNumber, int correct, int incorrect, double time)

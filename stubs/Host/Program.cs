@@ -83,6 +83,16 @@ namespace Host
             return form;
         }
 
+        /// <summary>Processes a recorded result with the settings, the default norms, the testee and the strings.</summary>
+        public static Processing Process(Res raw, AlgPref prefs, User user, Loc loc)
+        {
+            var resPref = new ResPref { Localization = loc };
+            resPref.Default();
+            var processing = new Processing { Raw = raw, AlgPreferences = prefs, ResPreferences = resPref, User = user, Localization = loc };
+            processing.Process();
+            return processing;
+        }
+
         public static Form TestForm(Loc loc, User user)
         {
             // Bounds as well, for a display without a window manager that would maximise it
@@ -99,11 +109,7 @@ namespace Host
                     return;
                 }
                 test.FinalizeControl();
-                var resPref = new ResPref { Localization = loc };
-                resPref.Default();
-                var processing = new Processing { Raw = test.Result, AlgPreferences = prefs, ResPreferences = resPref, User = user, Localization = loc };
-                processing.Process();
-                var results = new ControlRes { Dock = DockStyle.Fill, Processing = processing, Localization = loc };
+                var results = new ControlRes { Dock = DockStyle.Fill, Processing = Process(test.Result, prefs, user, loc), Localization = loc };
                 form.Controls.Remove(test);
                 test.Dispose();
                 form.Text = "Память на числа: результаты";

@@ -1,5 +1,4 @@
 // Stand-in for the testing shell's framework: the base classes of a module's data.
-using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
 

@@ -49,7 +49,8 @@ namespace Pet.Core.Instruction
         static Form CreateForm(string folder, string file)
         {
             // The name may carry a query string for the page's script: the file is the part before it.
-            var html = File.ReadAllText(Path.Combine(folder, file.Split('?')[0]));
+            file = file.Split('?')[0];
+            var html = File.ReadAllText(Path.Combine(folder, file));
             html = Regex.Replace(html, @"<(head|script|style)[\s\S]*?</\1>", "", RegexOptions.IgnoreCase);
             html = Regex.Replace(html, @"<(br|/p|/h\d|/li|/div)[^>]*>", "\n", RegexOptions.IgnoreCase);
             var text = WebUtility.HtmlDecode(Regex.Replace(html, "<[^>]*>", ""));
@@ -57,7 +58,7 @@ namespace Pet.Core.Instruction
 
             var form = new Form
             {
-                Text = Path.GetFileNameWithoutExtension(file.Split('?')[0]),
+                Text = Path.GetFileNameWithoutExtension(file),
                 StartPosition = FormStartPosition.CenterScreen,
                 Size = new Size(720, 480),
                 Font = new Font("Microsoft Sans Serif", 14F),
