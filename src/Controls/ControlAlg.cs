@@ -521,7 +521,7 @@ namespace Module00032.Controls
         {
             // Timers are stopped first so no tick can touch disposed controls or the player during
             // shutdown.
-            timerPresentation.Enabled = timerSound.Enabled = false;
+            timerPresentation.Enabled = timerSound.Enabled = timerFirstDelay.Enabled = timerLastDelay.Enabled = false;
             TimeOfChoosing.Stop();
             if (PlayerNumbers != null)
             {
@@ -562,6 +562,8 @@ namespace Module00032.Controls
                 newNumber = RandomNumber.Next(MinNumberIn, MaxNumberEx);
             while (PresentedNumber.Contains(newNumber) || Excluded.Contains(newNumber));
 
+            if (PlayerNumbers != null)
+                PlayerNumbers.Dispose();
             // The sound file for a distractor is named after the number, e.g. 47.wav in the sound
             // folder.
             PlayerNumbers = new SoundPlayer(Path.Combine(Folder.Sound, string.Format(SoundFileNameMask, newNumber)));
