@@ -15,7 +15,7 @@ namespace Module00032.Controls
         /// </summary>
         private int Index;
         private const int FirstTableParamsCount = 8;
-        private const int SecontTableParamsCount = 7;
+        private const int SecondTableParamsCount = 7;
 
 
         public ControlRes()
@@ -28,16 +28,16 @@ namespace Module00032.Controls
             base.InitializeControl();
             // Tables stay hidden while cells are filled and shown again before resizing, so
             // centring uses their filled widths.
-            SetResultRableVisible(false);
+            SetResultTableVisible(false);
             FillResultTableMain();
             FillResultTableSeries();
-            SetResultRableVisible(true);
+            SetResultTableVisible(true);
             ResizeControls();
             if (rpMain.IsScroll)
                 rpMain.Focus();
         }
 
-        private void SetResultRableVisible(bool vis)
+        private void SetResultTableVisible(bool vis)
         {
             rtMain.Visible = vis;
             rtSeries.Visible = vis;
@@ -85,11 +85,11 @@ namespace Module00032.Controls
 
             // Row 0 column 0 already holds labelSerie, so one label fewer is added than the 7 x
             // ColumnCount cells of the grid.
-            rtSeries.AddLabel(SecontTableParamsCount * rtSeries.ColumnCount - 1);
+            rtSeries.AddLabel(SecondTableParamsCount * rtSeries.ColumnCount - 1);
 
             rtSeries.SetText(0, rtSeries.ColumnCount - 1, Localization.ResForm[Index++]);
 
-            for (int i = 1; i < SecontTableParamsCount; i++)
+            for (int i = 1; i < SecondTableParamsCount; i++)
                 rtSeries.SetText(i, 0, Localization.ResForm[Index++]);
 
             // Column i shows series i, read from the per-series arrays at index i - 1; the arrays
@@ -113,7 +113,7 @@ namespace Module00032.Controls
                 Processing.IncorrectNumberOverall, String.Format("{0:0.##}", 
                 Processing.EfficiencyCoefficientOverall), Math.Round(Processing.TimeOverall) };
 
-            for (int i = 1; i < SecontTableParamsCount; i++)
+            for (int i = 1; i < SecondTableParamsCount; i++)
                 rtSeries.SetText(i, rtSeries.ColumnCount - 1, values[i - 1]);
 
             foreach (Control c in rtSeries.Controls)
