@@ -119,8 +119,8 @@ namespace Module00032.Controls
 
             // Delays are in seconds and scaled by 1000; a zero setting becomes 0.1 s because a
             // Windows Forms timer interval must be positive.
-            timerFirstDelay.Interval = (int)((Preferences.FirstDelaySec != 0 ? Preferences.FirstDelaySec : 0.1M ) * PauseAfterLastNoiseMs);
-            timerLastDelay.Interval = (int)((Preferences.LastDelaySec != 0 ? Preferences.LastDelaySec : 0.1M ) * PauseAfterLastNoiseMs);
+            timerFirstDelay.Interval = (int)((Preferences.FirstDelaySec != 0 ? Preferences.FirstDelaySec : 0.1M ) * 1000);
+            timerLastDelay.Interval = (int)((Preferences.LastDelaySec != 0 ? Preferences.LastDelaySec : 0.1M ) * 1000);
 
             FillText();
             FillColors();
@@ -152,7 +152,7 @@ namespace Module00032.Controls
         // Start test
         private void StartTest()
         {
-            timerPresentation.Interval = Preferences.PresentationTime * PauseAfterLastNoiseMs;
+            timerPresentation.Interval = Preferences.PresentationTime * 1000;
             ShowInstruction();
         }
 
@@ -468,18 +468,18 @@ namespace Module00032.Controls
         private void AddNumber(int number)
         {
             // Add numbers if it isnt exist yet
-            bool IsNew = false;
+            bool alreadyChosen = false;
             // A typed number already in the upper panel is ignored. A number not in the grid can
             // still be added to the upper panel and to the result.
-            foreach (Control panel in tlpUpperNumber.Controls)
-                if ((int)panel.Tag == number)
-                    IsNew = true;
-            if (!IsNew && AddToUpperPanel(number))
+            foreach (Control lbl in tlpUpperNumber.Controls)
+                if ((int)lbl.Tag == number)
+                    alreadyChosen = true;
+            if (!alreadyChosen && AddToUpperPanel(number))
             {
-                foreach (Control panel in ChoosingPanel.tableLayoutPanelNumbers.Controls)
-                    if ((int)panel.Tag == number)
+                foreach (Control lbl in ChoosingPanel.tableLayoutPanelNumbers.Controls)
+                    if ((int)lbl.Tag == number)
                     {
-                        panel.ForeColor = SelectedNumberColor;
+                        lbl.ForeColor = SelectedNumberColor;
                         _lastNumber = number;
                     }
             }
@@ -579,7 +579,7 @@ namespace Module00032.Controls
         private void tbNewNumber_KeyPress(object sender, KeyPressEventArgs e)
         {
             //BACKSPACE
-            if (e.KeyChar != (int)8)
+            if (e.KeyChar != '\b')
             {
                 int res;
                 // If we pressed only a digit, then go on
