@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 
-using Microsoft.Win32;
-using System.Reflection.Emit;
-
 using Pet.Core;
 using Pet.Types;
 using Pet.Infrastructure;
@@ -87,7 +84,7 @@ namespace Module00032.Classes
                 IncorrectNumberCount[i] = Raw.SelectedNumber[i].Where(t => !Raw.PresentedNumber[i].Contains(t)).Count();
 
                 if (SelectedNumberCount[i] > 0)
-                    EfficiencyCoefficient[i] = (double)(CorrectNumberCount[i] - IncorrectNumberCount[i]) / (double)SelectedNumberCount[i];
+                    EfficiencyCoefficient[i] = (double)(CorrectNumberCount[i] - IncorrectNumberCount[i]) / SelectedNumberCount[i];
                 else
                     EfficiencyCoefficient[i] = 0;
             }
@@ -102,7 +99,7 @@ namespace Module00032.Classes
 
             if (SelectedNumberOverall > 0)
             {
-                EfficiencyCoefficientOverall = (double)(CorrectNumberOverall - IncorrectNumberOverall) / (double)SelectedNumberOverall;
+                EfficiencyCoefficientOverall = (double)(CorrectNumberOverall - IncorrectNumberOverall) / SelectedNumberOverall;
                 // Integer division truncates: 7 right out of 9 picks gives 77, not 78.
                 CorrectNumberPercent    = 100 * CorrectNumberOverall / SelectedNumberOverall;
                 IncorrectNumberPercent  = 100 * IncorrectNumberOverall / SelectedNumberOverall;

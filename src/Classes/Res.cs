@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using System.Diagnostics.Contracts;
-
 using Pet.Core.Base;
 
 namespace Module00032.Classes
