@@ -8,7 +8,6 @@ using System.Media;
 using System.Windows.Forms;
 using Pet.Core;
 using Pet.Core.Instruction;
-using System.Timers;
 
 namespace Module00032.Controls
 {
